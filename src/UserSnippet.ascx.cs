@@ -55,7 +55,7 @@ namespace csUserSnippet {
     }
     public string Style
     {
-      get { return (string)pnlGrid.Attributes["style"]; }
+      get { return pnlGrid.Attributes["style"]; }
       set { pnlGrid.Attributes["style"] = value; }
     }
   }
